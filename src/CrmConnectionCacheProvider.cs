@@ -1,5 +1,6 @@
 using CRM007.CRM.SDK.Core;
 using DALNOVAN.Integration.Servicebus.Core;
+using RENVADEX.CRM.SDK.Core;
 
 namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 {

@@ -8,7 +8,6 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
-using DALNOVAN.Integration.Servicebus.Enum;
 
 namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 {

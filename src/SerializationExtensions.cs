@@ -29,8 +29,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
                 {
                     xmlTextWriter.Formatting = Formatting.Indented;
                     serializer.WriteObject(xmlTextWriter, entity);
-                    // The bytes are read while the writer is still open, so anything it has not
-                    // flushed yet may be missing from the returned text.
+                    xmlTextWriter.Flush();
                     return System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
                 }
             }
