@@ -27,9 +27,10 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		}
 
 		public static Microsoft.Xrm.Sdk.Entity GetEntity(this RENVADEX.CRM.SDK.Core.ICrmConnectionParms connectionParms, Type entityType, Guid id) {
-			var proxy = connectionParms.GetProxy();
-			var entity = proxy.Retrieve(entityType.GetEntityLogicalName(), id, new Microsoft.Xrm.Sdk.Query.ColumnSet(true));
-			return entity;
+			using (var proxy = connectionParms.GetProxy()) {
+				var entity = proxy.Retrieve(entityType.GetEntityLogicalName(), id, new Microsoft.Xrm.Sdk.Query.ColumnSet(true));
+				return entity;
+			}
 		}
 
 		/// <summary>
@@ -49,10 +50,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 
 		public static TEntityType GetEntity<TEntityType>(this RENVADEX.CRM.SDK.Core.ICrmConnectionParms connectionParms, Guid id,  Microsoft.Xrm.Sdk.Query.ColumnSet columnSet) where TEntityType : Microsoft.Xrm.Sdk.Entity
 		{
-		   var proxy = connectionParms.GetProxy();
-			var entity = proxy.Retrieve(typeof(TEntityType).GetEntityLogicalName(), id, columnSet);
+		   using (var proxy = connectionParms.GetProxy()) {
+				var entity = proxy.Retrieve(typeof(TEntityType).GetEntityLogicalName(), id, columnSet);
 
-			return entity.ToEntity<TEntityType>();
+				return entity.ToEntity<TEntityType>();
+			}
 		}
 
 		public static string GetEntityLogicalName(this Type type) {
@@ -78,10 +80,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		}
 		private static Microsoft.Crm.Sdk.Messages.WhoAmIResponse GetWhoAmI(this RENVADEX.CRM.SDK.Core.ICrmConnectionParms connectionParms)
 		{
-         var proxy = connectionParms.GetProxy();
-			var request = new Microsoft.Crm.Sdk.Messages.WhoAmIRequest();
-			var response = (Microsoft.Crm.Sdk.Messages.WhoAmIResponse)proxy.Execute(request);
-			return response;
+         using (var proxy = connectionParms.GetProxy()) {
+				var request = new Microsoft.Crm.Sdk.Messages.WhoAmIRequest();
+				var response = (Microsoft.Crm.Sdk.Messages.WhoAmIResponse)proxy.Execute(request);
+				return response;
+			}
 		}
 		public static SystemUser GetCurrentSystemUser(this RENVADEX.CRM.SDK.Core.ICrmConnectionParms connectionParms)
 		{

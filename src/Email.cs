@@ -35,7 +35,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// or writes the "activityid" attribute. ActivityId is virtual, so a subclass that
 		/// overrides it also changes what Id does.
 		/// </summary>
-		[AttributeLogicalName("emailid"), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
+		[AttributeLogicalName("activityid"), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
 		public override System.Guid Id
 		{
 			get
@@ -758,16 +758,15 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		}
 
 		/// <summary>
-		/// ExchangeRate is typed as Money here. Reading it with a different type argument than the
-		/// one stored would fail when the value is cast.
+		/// ExchangeRate is stored as a decimal, not as Money, and reads back as 0 when absent.
 		/// </summary>
 		[AttributeLogicalName("exchangerate")]
 		[Display(Name = @"Exchange Rate")]
-		public virtual Microsoft.Xrm.Sdk.Money ExchangeRate
+		public virtual System.Decimal ExchangeRate
 		{
 			get
 			{
-                return GetAttributeValue<Microsoft.Xrm.Sdk.Money>("exchangerate");
+                return GetAttributeValue<System.Decimal>("exchangerate");
 			}
 			set
 			{
@@ -920,16 +919,16 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		}
 
 		/// <summary>
-		/// This is stored as an EntityReference even though MessageId is a plain String. The two
-		/// are distinct attributes and are not kept in step by this class.
+		/// This is stored as a Guid while MessageId is a plain String. The two are distinct
+		/// attributes and are not kept in step by this class.
 		/// </summary>
 		[AttributeLogicalName("messageiddupcheck")]
 		[Display(Name = @"Message ID Dup Check")]
-		public virtual Microsoft.Xrm.Sdk.EntityReference MessageIdDupCheck
+		public virtual System.Guid MessageIdDupCheck
 		{
 			get
 			{
-                return GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("messageiddupcheck");
+                return GetAttributeValue<System.Guid>("messageiddupcheck");
 			}
 			set
 			{
@@ -1303,11 +1302,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 
 		[AttributeLogicalName("processid")]
 		[Display(Name = @"Process")]
-		public virtual Microsoft.Xrm.Sdk.EntityReference ProcessId
+		public virtual System.Guid ProcessId
 		{
 			get
 			{
-                return GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("processid");
+                return GetAttributeValue<System.Guid>("processid");
 			}
 			set
 			{
@@ -1545,11 +1544,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		
 		[AttributeLogicalName("stageid")]
 		[Display(Name = @"Process Stage")]
-		public virtual Microsoft.Xrm.Sdk.EntityReference StageId
+		public virtual System.Guid StageId
 		{
 			get
 			{
-                return GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("stageid");
+                return GetAttributeValue<System.Guid>("stageid");
 			}
 			set
 			{
@@ -1750,15 +1749,15 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		}
 
 		/// <summary>
-		/// VersionNumber reads back as 0 when absent, like every other Int32 property here.
+		/// VersionNumber is stored as an Int64 and reads back as 0 when absent.
 		/// </summary>
 		[AttributeLogicalName("versionnumber")]
 		[Display(Name = @"Version Number")]
-		public virtual System.Int32 VersionNumber
+		public virtual System.Int64 VersionNumber
 		{
 			get
 			{
-                return GetAttributeValue<System.Int32>("versionnumber");
+                return GetAttributeValue<System.Int64>("versionnumber");
 			}
 			set
 			{

@@ -25,10 +25,8 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		}
 		
 		// Id is redirected to ActivityId, so setting either one writes the "activityid" attribute
-		// and the two never disagree. The logical name on this attribute says "faxid" while the
-		// storage key is "activityid"; anything mapping by attribute name sees a different key
-		// than the one actually stored.
-		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("faxid")]
+		// and the two never disagree; queries on Id map to that same "activityid" key.
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid")]
 		public override System.Guid Id
 		{
 			get
@@ -374,13 +372,12 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("exchangerate")]
 		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Exchange Rate")]
-		public virtual Microsoft.Xrm.Sdk.Money ExchangeRate
+		public virtual decimal ExchangeRate
 		{
 			get
 			{
-				// The exchange rate is read as Money. If the stored value is of a different type,
-				// GetAttributeValue's cast will throw rather than return null.
-				return this.GetAttributeValue<Microsoft.Xrm.Sdk.Money>("exchangerate");
+				// The exchange rate is stored as a decimal, so a missing value reads as 0.
+				return this.GetAttributeValue<decimal>("exchangerate");
 			}
 			set
 			{
@@ -866,11 +863,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("processid")]
 		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Process")]
-		public virtual Microsoft.Xrm.Sdk.EntityReference ProcessId
+		public virtual System.Guid ProcessId
 		{
 			get
 			{
-				return this.GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("processid");
+				return this.GetAttributeValue<System.Guid>("processid");
 			}
 			set
 			{
@@ -1027,11 +1024,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("stageid")]
 		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Process Stage")]
-		public virtual Microsoft.Xrm.Sdk.EntityReference StageId
+		public virtual System.Guid StageId
 		{
 			get
 			{
-				return this.GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("stageid");
+				return this.GetAttributeValue<System.Guid>("stageid");
 			}
 			set
 			{
@@ -1246,13 +1243,13 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("versionnumber")]
 		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Version Number")]
-		public virtual int VersionNumber
+		public virtual long VersionNumber
 		{
 			get
 			{
 				// Missing reads as 0, which is indistinguishable from a real version number of
 				// zero.
-				return this.GetAttributeValue<int>("versionnumber");
+				return this.GetAttributeValue<long>("versionnumber");
 			}
 			set
 			{

@@ -22,7 +22,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// <summary>
 		/// Unique identifier of the activity.
 		/// </summary>
-		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("recurringappointmentmasterid")]
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid")]
 		public override System.Guid Id
 		{
 			// Id has no storage of its own. Reading or writing it goes through ActivityId and the
@@ -52,7 +52,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 			{
 				return this.GetAttributeValue<System.Guid>("activityid");
 			}
-			// The key here must match the "recurringappointmentmasterid" mapping on Id only
+			// The key here must match the "activityid" mapping on Id, which reads and writes
 			// through this property. Changing this string breaks Id as well.
 			set
 			{
@@ -364,13 +364,13 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("exchangerate")]
 		[System.ComponentModel.DataAnnotations.Display(Name = "Exchange Rate")]
-		public virtual Microsoft.Xrm.Sdk.Money ExchangeRate
+		public virtual decimal ExchangeRate
 		{
-			// Money may be null when the attribute is absent, because reference types come back as
-			// null from GetAttributeValue.
+			// A missing attribute reads as 0, because value types come back as their default from
+			// GetAttributeValue.
 			get
 			{
-				return this.GetAttributeValue<Microsoft.Xrm.Sdk.Money>("exchangerate");
+				return this.GetAttributeValue<decimal>("exchangerate");
 			}
 			set
 			{
@@ -1467,11 +1467,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("processid")]
 		[System.ComponentModel.DataAnnotations.Display(Name = "Process")]
-		public virtual Microsoft.Xrm.Sdk.EntityReference ProcessId
+		public virtual System.Guid ProcessId
 		{
 			get
 			{
-				return this.GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("processid");
+				return this.GetAttributeValue<System.Guid>("processid");
 			}
 			set
 			{
@@ -1747,11 +1747,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("stageid")]
 		[System.ComponentModel.DataAnnotations.Display(Name = "Process Stage")]
-		public virtual Microsoft.Xrm.Sdk.EntityReference StageId
+		public virtual System.Guid StageId
 		{
 			get
 			{
-				return this.GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("stageid");
+				return this.GetAttributeValue<System.Guid>("stageid");
 			}
 			set
 			{
@@ -1971,11 +1971,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("versionnumber")]
 		[System.ComponentModel.DataAnnotations.Display(Name = "VersionNumber")]
-		public virtual int VersionNumber
+		public virtual long VersionNumber
 		{
 			get
 			{
-				return this.GetAttributeValue<int>("versionnumber");
+				return this.GetAttributeValue<long>("versionnumber");
 			}
 			set
 			{

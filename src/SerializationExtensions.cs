@@ -62,7 +62,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
                     }
 
                     // write the serialized string into file in the %temp% folder
-                    tempFilePath = Path.GetTempFileName() + ".xml";
+                    tempFilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
                     File.WriteAllText(tempFilePath, serializedString);
 
                     // invoke the file through default application which supports 

@@ -27,7 +27,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 
 		// Id is redirected to ActivityId, so the record key and the "activityid" attribute are one
 		// value; assigning either one changes both.
-		[Microsoft.Xrm.Sdk.AttributeLogicalName("serviceappointmentid")]
+		[Microsoft.Xrm.Sdk.AttributeLogicalName("activityid")]
 		public override System.Guid Id
 		{
 			get
@@ -237,11 +237,11 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		}
       
         [Microsoft.Xrm.Sdk.AttributeLogicalName("exchangerate")][System.ComponentModel.DataAnnotations.Display(Name="Exchange Rate")]
-        public virtual Microsoft.Xrm.Sdk.Money ExchangeRate { 
+        public virtual decimal ExchangeRate { 
 			get
 			{
-        		// Returns null when the attribute is absent.
-        		return this.GetAttributeValue<Microsoft.Xrm.Sdk.Money>("exchangerate");
+        		// Returns 0 when the attribute is absent.
+        		return this.GetAttributeValue<decimal>("exchangerate");
       		}
 			set
 			{
@@ -910,12 +910,12 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		}
       
         [Microsoft.Xrm.Sdk.AttributeLogicalName("versionnumber")][System.ComponentModel.DataAnnotations.Display(Name="Version Number")]
-        public virtual int VersionNumber { 
+        public virtual long VersionNumber { 
 			get
 			{
         		// Reads 0 when absent, so a record that was never loaded and one at version 0
         		// cannot be told apart.
-        		return this.GetAttributeValue<int>("versionnumber");
+        		return this.GetAttributeValue<long>("versionnumber");
       		}
 			set
 			{

@@ -421,13 +421,13 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("versionnumber")]
 		[System.ComponentModel.DataAnnotations.Display(Name = "Version Number")]
-		public virtual int VersionNumber
+		public virtual long VersionNumber
 		{
 			get
 			{
 				// A missing "versionnumber" reads as 0. A value of 0 alone does not prove the row
 				// has never been written.
-				return this.GetAttributeValue<int>("versionnumber");
+				return this.GetAttributeValue<long>("versionnumber");
 			}
 			set
 			{

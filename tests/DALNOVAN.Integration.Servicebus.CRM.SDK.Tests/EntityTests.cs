@@ -4,6 +4,9 @@ using System.Linq;
 using System.Reflection;
 using DALNOVAN.Integration.Servicebus.CRM.SDK;
 using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Client;
+using Microsoft.Xrm.Sdk.Messages;
+using Microsoft.Xrm.Sdk.Query;
 using Xunit;
 
 namespace DALNOVAN.Integration.Servicebus.CRM.SDK.Tests
@@ -16,11 +19,12 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK.Tests
             if (type == typeof(string) || type == typeof(object)) return "value";
             if (type == typeof(Guid)) return Guid.NewGuid();
             if (type == typeof(int)) return 42;
+            if (type == typeof(long)) return 42L;
+            if (type == typeof(decimal)) return 1.25m;
             if (type == typeof(bool)) return true;
             if (type == typeof(DateTime)) return new DateTime(2026, 12, 14, 3, 0, 0, DateTimeKind.Utc);
             if (type == typeof(OptionSetValue)) return new OptionSetValue(3);
             if (type == typeof(EntityReference)) return new EntityReference("systemuser", Guid.NewGuid());
-            if (type == typeof(Money)) return new Money(12.5m);
             throw new NotSupportedException(type.FullName);
         }
 
@@ -46,11 +50,50 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK.Tests
                 Assert.Equal(value, property.GetValue(entity));
             }
 
+            // Values as the CRM service returns them in a retrieved record.
+            var retrieved = new Entity(entity.LogicalName) { ["exchangerate"] = 0.9m, ["versionnumber"] = 5000000000L,
+                ["processid"] = Guid.NewGuid(), ["stageid"] = Guid.NewGuid(), ["messageiddupcheck"] = Guid.NewGuid() };
+            var typed = retrieved.ToEntity(entityType);
+            foreach (var property in properties)
+            {
+                var logicalName = property.GetCustomAttribute<AttributeLogicalNameAttribute>().LogicalName;
+                if (retrieved.Contains(logicalName)) Assert.Equal(retrieved[logicalName], property.GetValue(typed));
+            }
+
+            var query = (QueryExpression)typeof(EntityTests).GetMethod("QueryById", BindingFlags.NonPublic | BindingFlags.Static)
+                .MakeGenericMethod(entityType).Invoke(null, null);
+            Assert.Equal(idAttribute, query.Criteria.Conditions.Single().AttributeName);
+
             var id = Guid.NewGuid();
             entity.Id = id;
             Assert.Equal(id, entity[idAttribute]);
             entity[idAttribute] = Guid.Empty;
             Assert.Equal(Guid.Empty, entity.Id);
+        }
+
+        private class QueryCapturingService : IOrganizationService
+        {
+            public QueryBase Query;
+            public OrganizationResponse Execute(OrganizationRequest request)
+            {
+                Query = ((RetrieveMultipleRequest)request).Query;
+                return new RetrieveMultipleResponse { Results = { ["EntityCollection"] = new EntityCollection() } };
+            }
+            public Guid Create(Entity entity) { throw new NotSupportedException(); }
+            public Entity Retrieve(string entityName, Guid id, ColumnSet columnSet) { throw new NotSupportedException(); }
+            public void Update(Entity entity) { throw new NotSupportedException(); }
+            public void Delete(string entityName, Guid id) { throw new NotSupportedException(); }
+            public void Associate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) { throw new NotSupportedException(); }
+            public void Disassociate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) { throw new NotSupportedException(); }
+            public EntityCollection RetrieveMultiple(QueryBase query) { throw new NotSupportedException(); }
+        }
+
+        private static QueryBase QueryById<TEntity>() where TEntity : Entity
+        {
+            var service = new QueryCapturingService();
+            var id = Guid.NewGuid();
+            new OrganizationServiceContext(service).CreateQuery<TEntity>().Where(e => e.Id == id).ToList();
+            return service.Query;
         }
 
         [Fact]
