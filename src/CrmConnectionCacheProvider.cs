@@ -9,8 +9,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
         private static volatile CrmConnectionCacheProvider _Instance;
         protected override CrmConnectionCache CreateCachedObject(ICrmConnectionParms crmConnectionParms)
         {
-            CrmConnectionCache crmConnectionCache = new CrmConnectionCache(crmConnectionParms);
-            return crmConnectionCache;
+            return new CrmConnectionCache(crmConnectionParms);
         }
 
         public static CrmConnectionCacheProvider Instance
@@ -28,7 +27,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
                 // each creating an instance.
                 lock (AgedCache._Lock)
                 {
-                    return (_Instance ?? (_Instance = new CrmConnectionCacheProvider()));
+                    return _Instance ?? (_Instance = new CrmConnectionCacheProvider());
                 }
             }
         }

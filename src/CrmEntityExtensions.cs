@@ -28,8 +28,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 
 		public static Microsoft.Xrm.Sdk.Entity GetEntity(this RENVADEX.CRM.SDK.Core.ICrmConnectionParms connectionParms, Type entityType, Guid id) {
 			using (var proxy = connectionParms.GetProxy()) {
-				var entity = proxy.Retrieve(entityType.GetEntityLogicalName(), id, new Microsoft.Xrm.Sdk.Query.ColumnSet(true));
-				return entity;
+				return proxy.Retrieve(entityType.GetEntityLogicalName(), id, new Microsoft.Xrm.Sdk.Query.ColumnSet(true));
 			}
 		}
 
@@ -82,8 +81,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK
 		{
          using (var proxy = connectionParms.GetProxy()) {
 				var request = new Microsoft.Crm.Sdk.Messages.WhoAmIRequest();
-				var response = (Microsoft.Crm.Sdk.Messages.WhoAmIResponse)proxy.Execute(request);
-				return response;
+				return (Microsoft.Crm.Sdk.Messages.WhoAmIResponse)proxy.Execute(request);
 			}
 		}
 		public static SystemUser GetCurrentSystemUser(this RENVADEX.CRM.SDK.Core.ICrmConnectionParms connectionParms)

@@ -13,9 +13,7 @@ namespace DALNOVAN.Integration.Servicebus.CRM.SDK.Core
             CrmConnectionParms defaultCrmConnectionParms = CrmConnectionConfiguration.Current.DefaultCrmConnectionParms;
             // An organization with no settings of its own falls back to the default settings,
             // which may themselves be null.
-            CrmConnectionParms crmConnectionParmsFinal = crmConnectionParms ?? defaultCrmConnectionParms;
-
-            OrganizationServiceProxy organizationServiceProxy = CrmConnection.Connect(crmConnectionParmsFinal);
+            OrganizationServiceProxy organizationServiceProxy = CrmConnection.Connect(crmConnectionParms ?? defaultCrmConnectionParms);
             // Without a type, responses stay late-bound; with one, its whole assembly is
             // registered for early-bound entities.
             if (earlyBindingType != null) organizationServiceProxy.EnableProxyTypes(earlyBindingType.Assembly);

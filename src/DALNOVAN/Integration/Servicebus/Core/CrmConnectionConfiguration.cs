@@ -1,6 +1,5 @@
 using System;
 using CRM007.CRM.SDK.Core;
-using DALNOVAN.Integration.Servicebus.Core;
 
 namespace DALNOVAN.Integration.Servicebus.Core
 {
